@@ -6,7 +6,7 @@ using System;
 using Verse;
 using RimWorld;
 using HugsLib;
-using Harmony;
+using HarmonyLib;
 using UnityEngine;
 
 
@@ -26,7 +26,7 @@ namespace artfuRobots
 			{
 				log ("Artful Robots caught and released");
 
-				Harmony.Traverse.Create(typeof(CompArt)).Property("authorNameInt").SetValue("Probably a Robot");
+				Traverse.Create(typeof(CompArt)).Property("authorNameInt").SetValue("Probably a Robot");
 
 				// Returning false tells Harmony to skip the original JustCreatedBy.
 				return false;
