@@ -20,13 +20,13 @@ namespace artfuRobots
 		public static void log(string message) { Verse.Log.Message(message); }
 
 		[HarmonyPrefix]
-		public static bool checkName(ref Pawn pawn)
+		public static bool checkName(ref Pawn pawn, CompArt __instance)
 		{
 			if (pawn.Name==null)
 			{
 				log ("Artful Robots caught and released");
 
-				Traverse.Create(typeof(CompArt)).Property("authorNameInt").SetValue("Probably a Robot");
+				Traverse.Create(__instance).Field("authorNameInt").SetValue("Probably a Robot");
 
 				// Returning false tells Harmony to skip the original JustCreatedBy.
 				return false;

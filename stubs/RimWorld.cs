@@ -1,4 +1,4 @@
-// Stand-in for the game RimWorld (a host, not rebuilt); Main plays the game's part.
+// Stand-in for the game RimWorld; Main plays the game's part.
 namespace UnityEngine { }
 
 namespace Verse
@@ -18,7 +18,7 @@ namespace RimWorld
 {
 	public class CompArt
 	{
-		public static string authorNameInt { get; set; }
+		string authorNameInt;
 
 		public void JustCreatedBy(Verse.Pawn pawn) { authorNameInt = pawn.Name; }
 
@@ -27,8 +27,9 @@ namespace RimWorld
 			new artfuRobots.Patch();
 			foreach (var name in args)
 			{
-				new CompArt().JustCreatedBy(new Verse.Pawn { Name = name == "" ? null : name });
-				Verse.Log.Message(authorNameInt);
+				var art = new CompArt();
+				art.JustCreatedBy(new Verse.Pawn { Name = name == "" ? null : name });
+				Verse.Log.Message(art.authorNameInt);
 			}
 		}
 	}
